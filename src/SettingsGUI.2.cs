@@ -2,18 +2,7 @@ using System;
 using System.Windows.Forms;
 // Programmteile
 using VALLAREX.BasisApplicationLayer.ApplicationInformation;
-using VALLAREX.BasisApplicationLayer.Imaging;
-using VALLAREX.BasisApplicationLayer.Imaging.ImageDescriptor;
 using VALLAREX.BasisApplicationLayer.IO.XML;
-using VALLAREX.DefaultGraphicalUserInterface.GUIHelper;
-using VALLAREX.DefaultGraphicalUserInterface.GUIHelper.ToolTips;
-using VALLAREX.DefaultGraphicalUserInterface.Graphic2D;
-using VALLAREX.DefaultGraphicalUserInterface.Graphic2D._3DtextGDI;
-using VALLAREX.DiagnosisManagerApplicationLayer.AdditionalData._HighLevel;
-using VALLAREX.BasisApplicationLayer.IO.Files;
-using VALLAREX.DefaultGraphicalUserInterface.FrameworkLayer.DiagnosisManagerV3;
-using VALLAREX.General.GeneralDataSpeech.Configuration;
-using VPlusA.HMI.BasicElements.Utilities.FileStaff;
 
 namespace VALLAREX.GaldeRel {
     /// <summary>
@@ -102,15 +91,14 @@ namespace VALLAREX.GaldeRel {
             TextStrCBEOL = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000068", TextStrCBEOL);
             TextStrCBScaling = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000069", TextStrCBScaling);
             TextStrCBEventMemIsCustomized = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000089", TextStrCBEventMemIsCustomized);
-            // The eight priority captions all pass the same field as their fallback argument.
-            TextStrCBPrio1 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000081", TextStrGBoxReportPages);
-            TextStrCBPrio2 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000082", TextStrGBoxReportPages);
-            TextStrCBPrio3 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000083", TextStrGBoxReportPages);
-            TextStrCBPrio4 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000084", TextStrGBoxReportPages);
-            TextStrCBPrio5 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000085", TextStrGBoxReportPages);
-            TextStrCBPrio6 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000086", TextStrGBoxReportPages);
-            TextStrCBPrio7 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000087", TextStrGBoxReportPages);
-            TextStrCBPrio8 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000088", TextStrGBoxReportPages);
+            TextStrCBPrio1 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000081", TextStrCBPrio1);
+            TextStrCBPrio2 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000082", TextStrCBPrio2);
+            TextStrCBPrio3 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000083", TextStrCBPrio3);
+            TextStrCBPrio4 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000084", TextStrCBPrio4);
+            TextStrCBPrio5 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000085", TextStrCBPrio5);
+            TextStrCBPrio6 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000086", TextStrCBPrio6);
+            TextStrCBPrio7 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000087", TextStrCBPrio7);
+            TextStrCBPrio8 = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000088", TextStrCBPrio8);
             TextStrGBReportEventCustomize = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000080", TextStrGBReportEventCustomize);
             TextStrRBus = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000036", TextStrRBus);
             TextStrRBsi = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ID_000037", TextStrRBsi);

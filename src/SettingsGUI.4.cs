@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using VALLAREX.TransmissionObjects;
-using VALLAREX.WinFormsEx;
 
 namespace VALLAREX.GaldeRel
 {

@@ -114,9 +114,6 @@ namespace VALLAREX.GaldeRel
                 this.objAdaption.OffsetWarningShift_PR_3_4_M_6 = (double)numericUpDownPR3_4M6.Value;
                 this.objAdaption.OffsetWarningShift_PR_3_4_M_7 = (double)numericUpDownPR3_4M7.Value;
 
-                // No PR 4_3 handler region is shown below. These values are only picked up when
-                // another connected control's ValueChanged fires, or when a PR4_3 control is wired
-                // to one of the existing handlers.
                 this.objAdaption.OffsetWarningShift_PR_4_3_M_0 = (double)numericUpDownPR4_3M0.Value;
                 this.objAdaption.OffsetWarningShift_PR_4_3_M_1 = (double)numericUpDownPR4_3M1.Value;
                 this.objAdaption.OffsetWarningShift_PR_4_3_M_2 = (double)numericUpDownPR4_3M2.Value;
@@ -581,6 +578,54 @@ namespace VALLAREX.GaldeRel
             AdaOffsetsHaveChanged();
         }
         #endregion PR_3_4
+
+        #region PR_4_3
+
+        /// <summary>
+        /// Handles the ValueChanged event of the numericUpDownPR4_3M0 control. / Behandelt die Wertänderung 4_3 M0
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
+        private void numericUpDownPR4_3M0_ValueChanged(object sender, EventArgs e)
+        {
+            AdaOffsetsHaveChanged();
+        }
+
+        private void numericUpDownPR4_3M1_ValueChanged(object sender, EventArgs e)
+        {
+            AdaOffsetsHaveChanged();
+        }
+
+        private void numericUpDownPR4_3M2_ValueChanged(object sender, EventArgs e)
+        {
+            AdaOffsetsHaveChanged();
+        }
+
+        private void numericUpDownPR4_3M3_ValueChanged(object sender, EventArgs e)
+        {
+            AdaOffsetsHaveChanged();
+        }
+
+        private void numericUpDownPR4_3M4_ValueChanged(object sender, EventArgs e)
+        {
+            AdaOffsetsHaveChanged();
+        }
+
+        private void numericUpDownPR4_3M5_ValueChanged(object sender, EventArgs e)
+        {
+            AdaOffsetsHaveChanged();
+        }
+
+        private void numericUpDownPR4_3M6_ValueChanged(object sender, EventArgs e)
+        {
+            AdaOffsetsHaveChanged();
+        }
+
+        private void numericUpDownPR4_3M7_ValueChanged(object sender, EventArgs e)
+        {
+            AdaOffsetsHaveChanged();
+        }
+        #endregion PR_4_3
 
         #region PR_BR_
         /// <summary>

@@ -6,6 +6,7 @@ using System.Drawing;
 
 using VALLAREX.BasisApplicationLayer.Security;
 using VALLAREX.ZenririxBrowser;
+using GaldeRel;
 #region Security Stuff
 
 namespace VALLAREX.GaldeRel

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ALADIN.DisplayCorrect;
 using VDTSTD = VALLAREX;
-using VALLAREX.BasisApplicationLayer.Language;
 using System.IO;
-using VALLAREX.GaldeRel.Properties;
 using VALLAREX.BasisApplicationLayer.Security;
 using VALLAREX.BasisApplicationLayer.Settings;
 using ALADIN.ALADINWinForms.Renderers;
@@ -452,16 +450,14 @@ namespace VALLAREX.GaldeRel
             this.TextStrCBScaling = "?_ScalingTab";
 
             this.TextStrGBReportEventCustomize = "?_Ereignisspeicher Filter";
-            // All eight priority defaults carry the same text, so until the language file supplies
-            // the real captions the eight filter check boxes cannot be told apart on screen.
             this.TextStrCBPrio1 = "?_Prio1";
-            this.TextStrCBPrio2 = "?_Prio1";
-            this.TextStrCBPrio3 = "?_Prio1";
-            this.TextStrCBPrio4 = "?_Prio1";
-            this.TextStrCBPrio5 = "?_Prio1";
-            this.TextStrCBPrio6 = "?_Prio1";
-            this.TextStrCBPrio7 = "?_Prio1";
-            this.TextStrCBPrio8 = "?_Prio1";
+            this.TextStrCBPrio2 = "?_Prio2";
+            this.TextStrCBPrio3 = "?_Prio3";
+            this.TextStrCBPrio4 = "?_Prio4";
+            this.TextStrCBPrio5 = "?_Prio5";
+            this.TextStrCBPrio6 = "?_Prio6";
+            this.TextStrCBPrio7 = "?_Prio7";
+            this.TextStrCBPrio8 = "?_Prio8";
             
             this.TextStrCBEventMemIsCustomized = "?_Ereignispeicher filtern";
 
