@@ -645,12 +645,14 @@ namespace VALLAREX.GaldeRel
 
     /// <summary>
     /// This handler runs on CheckedChanged, not Click. It also fires when ShowUnitReportPages
-    /// changes the US button by code, and it then rebuilds the unit from the buttons as they are at
-    /// that moment.
+    /// changes the US button by code, so only a checked US button changes the unit.
     /// </summary>
     private void customRadioButtonReportUnitUS_CheckedChanged(object sender, EventArgs e)
     {
-      this.SelectedReportUnitHaveChanged();
+      if (this.customRadioButtonReportUnitUS.Checked)
+      {
+        this.SelectedReportUnitHaveChanged();
+      }
     }
 
 
@@ -718,10 +720,11 @@ namespace VALLAREX.GaldeRel
       this.customCheckBoxEventMemPrio6.Checked = this.EventMemoryCustomeSetting.Prio6;
       this.customCheckBoxEventMemPrio7.Checked = this.EventMemoryCustomeSetting.Prio7;
       this.customCheckBoxEventMemPrio8.Checked = this.EventMemoryCustomeSetting.Prio8;
+      this.customCheckBoxEventMemIsCustome.Checked = this.EventMemoryIsCustomized;
     }
     /// <summary>
     /// All eight priority flags are taken from the checkboxes on every click, so the filter always
-    /// matches the controls as a whole. EventMemoryIsCustomized is not touched here.
+    /// matches the controls as a whole, and so is the customized flag.
     /// </summary>
     private void CustomeEventMemoryHaveChanged()
     {
@@ -734,15 +737,17 @@ namespace VALLAREX.GaldeRel
       this.EventMemoryCustomeSetting.Prio7 = this.customCheckBoxEventMemPrio7.Checked;
       this.EventMemoryCustomeSetting.Prio8 = this.customCheckBoxEventMemPrio8.Checked;
 
+      this.EventMemoryIsCustomized = this.customCheckBoxEventMemIsCustome.Checked;
+
       objSettings.AllSettings.ReportingSets.EventMemoryFilter = this.EventMemoryCustomeSetting;
+      objSettings.AllSettings.ReportingSets.EventMemoryIsCustomized = this.EventMemoryIsCustomized;
 
       this.ShowCustomeEventMemory();
       SettingsHaveChanged();
     }
 
     /// <summary>
-    /// The customize checkbox uses the same handler as the priority boxes and stores only the
-    /// priority flags.
+    /// The customize checkbox uses the same handler as the priority boxes.
     /// </summary>
     private void customCheckBoxEventMemIsCustome_Click(object sender, EventArgs e)
     {

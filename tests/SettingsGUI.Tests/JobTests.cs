@@ -131,6 +131,8 @@ namespace VALLAREX.GaldeRel.Tests
             {
                 w.Click("customCheckBoxEventMemPrio1");
                 w.Click("customCheckBoxEventMemPrio8");
+                w.Click("customCheckBoxEventMemIsCustome");
+                Assert.True(new Settings().AllSettings.ReportingSets.EventMemoryIsCustomized);
 
                 EventMemoryPrios stored = new Settings().AllSettings.ReportingSets.EventMemoryFilter;
                 Assert.True(stored.Prio1);
@@ -274,9 +276,13 @@ namespace VALLAREX.GaldeRel.Tests
         [Fact]
         public void Reset_OkBringsDefaults_CancelKeepsValues()
         {
-            Window.Fresh().ReportingSets.SelectedPages.LIDs = true;
+            AllSettingsSet sets = Window.Fresh();
+            sets.ReportingSets.SelectedPages.LIDs = true;
+            sets.ReportingSets.EventMemoryIsCustomized = true;
+            sets.ApplicationSets.Unit = Units.US_Set;
             using (Window w = new Window())
             {
+                Assert.True(w.Box("customCheckBoxEventMemIsCustome").Checked);
                 using (Window.Answer("Cancel"))
                 {
                     w.Click("toolStripMenuItemResetSettings");
@@ -289,6 +295,7 @@ namespace VALLAREX.GaldeRel.Tests
                 }
                 Assert.False(w.Box("customCheckBoxReportPage_LID").Checked);
                 Assert.False(new Settings().AllSettings.ReportingSets.SelectedPages.LIDs);
+                Assert.Equal(Units.Default, new Settings().AllSettings.ApplicationSets.Unit);
             }
         }
 
