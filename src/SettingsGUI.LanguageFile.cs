@@ -313,12 +313,12 @@ namespace VALLAREX.GaldeRel {
         /// close settings main window
         /// </summary>
         private void CloseWindow() {
-            // The Closing flag makes this run at most once while it stays true. Any further call
-            // does nothing until something sets the flag again.
-            if (Closing) {
+            // The CloseWindowPending flag makes this run at most once while it stays true. Any
+            // further call does nothing until something sets the flag again.
+            if (CloseWindowPending) {
                 // The flag is cleared before saving and closing, so a repeated call during the
                 // save or the close does not save again.
-                Closing = false;
+                CloseWindowPending = false;
                 // Saving comes before Close, so the settings are written while the form and its
                 // controls still exist.
                 SaveSettings();                       // save all settings

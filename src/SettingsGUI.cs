@@ -20,7 +20,7 @@ namespace VALLAREX.GaldeRel
         /// <summary>
         /// Starts as true; the closing behaviour of the form depends on this flag.
         /// </summary>
-        private bool Closing = true;
+        private bool CloseWindowPending = true;
         /// <summary>
         /// Starts as true, so the scaling table is shown unless a later setting turns it off.
         /// </summary>
