@@ -23,13 +23,12 @@ namespace VALLAREX.GaldeRel {
             Cursor.Current = Cursors.WaitCursor;
             // Supplies the project name and version below. These two values come from the
             // application information, not from the language file.
-            VALLAREX.BasisApplicationLayer.ApplicationInformation.CApplicationInformation AppVal =
-                            new VALLAREX.BasisApplicationLayer.ApplicationInformation.CApplicationInformation();
+            CApplicationInformation AppVal = new CApplicationInformation();
             VALLAREX.BasisApplicationLayer.FilenameManagement Filenames = new VALLAREX.BasisApplicationLayer.FilenameManagement();
             // The reader is kept in the xmlTextaccess field and opened on the file named by
             // FilenameSettingXML. Every lookup below goes through it with the section
             // "SettingsGUIclass".
-            xmlTextaccess = new VALLAREX.BasisApplicationLayer.IO.XML.XMLReader(Filenames.FilenameSettingXML);
+            xmlTextaccess = new XMLReader(Filenames.FilenameSettingXML);
 
             // Name and version are taken as they are, with no fallback and no lookup in the
             // language file.

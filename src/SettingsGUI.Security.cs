@@ -255,7 +255,7 @@ namespace VALLAREX.GaldeRel
                             // The last fallback hands the .htm file to the shell's default program
                             // through the "open" verb. A failure here is ignored, so no help
                             // appears.
-                            System.Diagnostics.Process process = new System.Diagnostics.Process();
+                            Process process = new Process();
                             process.StartInfo.UseShellExecute = true;
                             process.StartInfo.FileName = FullPathToHelpFile;
                             process.StartInfo.CreateNoWindow = true;
@@ -305,7 +305,7 @@ namespace VALLAREX.GaldeRel
                 {
                     try
                     {
-                        System.Diagnostics.Process process = new System.Diagnostics.Process();
+                        Process process = new Process();
                         process.StartInfo.UseShellExecute = true;
                         process.StartInfo.FileName = FullPathToHelpFile;
                         process.StartInfo.CreateNoWindow = true;

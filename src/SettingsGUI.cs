@@ -57,9 +57,9 @@ namespace VALLAREX.GaldeRel
         {
             //Neuladen der Display-Infos.
             CheckDisplay = new DisplayCorrection();
-            // The return value is stored but not used further in this method; the call is kept for
-            // its effect of reloading the display information.
-            int ret = CheckDisplay.CheckDisplaySettings();
+            // The return value is not used; the call is kept for its effect of reloading the
+            // display information.
+            CheckDisplay.CheckDisplaySettings();
 
             // read current user from security-layer
             objSecurity = new Security();
@@ -165,10 +165,8 @@ namespace VALLAREX.GaldeRel
             // Tab captions are padded with fixed runs of spaces rather than TextStrWhiteSpace, so
             // each tab's width is set by its own padding; changing these widths changes how the
             // tab headers line up.
-            string str1 = "           ";
-            string str2 = "  ";
             tabPageReportAL.Text = " " + TextStrTapReportAL + "        ";
-            tabPageFolders.Text = str1 + TextStrTapFolders + str2;
+            tabPageFolders.Text = "           " + TextStrTapFolders + "  ";
             tabPageEOL.Text = "   " + TextStrEOLTab + "  ";
             tabPageRights.Text = "         " + TextStrMenuRights + "  ";
 
