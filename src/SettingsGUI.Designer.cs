@@ -716,7 +716,7 @@ namespace VALLAREX.GaldeRel
             this.numericUpDownPA_Y.Minimum = -100M;
             this.numericUpDownPA_Y.Name = "numericUpDownPA_Y";
             this.numericUpDownPA_Y.Size = new Size(60, 20);
-            this.numericUpDownPA_Y.ValueChanged += new EventHandler(this.numericUpDownPA_Y_ValueChanged_1);
+            this.numericUpDownPA_Y.ValueChanged += new EventHandler(this.numericUpDownPA_Y_ValueChanged);
             this.numericUpDownPA_R.DecimalPlaces = 2;
             this.numericUpDownPA_R.Increment = 0.05M;
             this.numericUpDownPA_R.Location = new Point(76, 18);
@@ -724,7 +724,7 @@ namespace VALLAREX.GaldeRel
             this.numericUpDownPA_R.Minimum = -100M;
             this.numericUpDownPA_R.Name = "numericUpDownPA_R";
             this.numericUpDownPA_R.Size = new Size(60, 20);
-            this.numericUpDownPA_R.ValueChanged += new EventHandler(this.numericUpDownPA_R_ValueChanged_1);
+            this.numericUpDownPA_R.ValueChanged += new EventHandler(this.numericUpDownPA_R_ValueChanged);
             this.groupBoxLimitPR.Controls.Add(this.numericUpDownPR_Y);
             this.groupBoxLimitPR.Controls.Add(this.numericUpDownPR_R);
             this.groupBoxLimitPR.Location = new Point(170, 60);
@@ -738,7 +738,7 @@ namespace VALLAREX.GaldeRel
             this.numericUpDownPR_Y.Minimum = -100M;
             this.numericUpDownPR_Y.Name = "numericUpDownPR_Y";
             this.numericUpDownPR_Y.Size = new Size(60, 20);
-            this.numericUpDownPR_Y.ValueChanged += new EventHandler(this.numericUpDownPR_Y_ValueChanged_1);
+            this.numericUpDownPR_Y.ValueChanged += new EventHandler(this.numericUpDownPR_Y_ValueChanged);
             this.numericUpDownPR_R.DecimalPlaces = 2;
             this.numericUpDownPR_R.Increment = 0.05M;
             this.numericUpDownPR_R.Location = new Point(76, 18);
@@ -746,7 +746,7 @@ namespace VALLAREX.GaldeRel
             this.numericUpDownPR_R.Minimum = -100M;
             this.numericUpDownPR_R.Name = "numericUpDownPR_R";
             this.numericUpDownPR_R.Size = new Size(60, 20);
-            this.numericUpDownPR_R.ValueChanged += new EventHandler(this.numericUpDownPR_R_ValueChanged_1);
+            this.numericUpDownPR_R.ValueChanged += new EventHandler(this.numericUpDownPR_R_ValueChanged);
             this.groupBoxLimitBR.Controls.Add(this.numericUpDownBR_Y);
             this.groupBoxLimitBR.Controls.Add(this.numericUpDownBR_R);
             this.groupBoxLimitBR.Location = new Point(330, 60);
@@ -760,7 +760,7 @@ namespace VALLAREX.GaldeRel
             this.numericUpDownBR_Y.Minimum = -100M;
             this.numericUpDownBR_Y.Name = "numericUpDownBR_Y";
             this.numericUpDownBR_Y.Size = new Size(60, 20);
-            this.numericUpDownBR_Y.ValueChanged += new EventHandler(this.numericUpDownBR_Y_ValueChanged_1);
+            this.numericUpDownBR_Y.ValueChanged += new EventHandler(this.numericUpDownBR_Y_ValueChanged);
             this.numericUpDownBR_R.DecimalPlaces = 2;
             this.numericUpDownBR_R.Increment = 0.05M;
             this.numericUpDownBR_R.Location = new Point(76, 18);
@@ -768,7 +768,7 @@ namespace VALLAREX.GaldeRel
             this.numericUpDownBR_R.Minimum = -100M;
             this.numericUpDownBR_R.Name = "numericUpDownBR_R";
             this.numericUpDownBR_R.Size = new Size(60, 20);
-            this.numericUpDownBR_R.ValueChanged += new EventHandler(this.numericUpDownBR_R_ValueChanged_1);
+            this.numericUpDownBR_R.ValueChanged += new EventHandler(this.numericUpDownBR_R_ValueChanged);
             this.customLabelAdaptionHeaderOffset.AutoSize = true;
             this.customLabelAdaptionHeaderOffset.Location = new Point(10, 118);
             this.customLabelAdaptionHeaderOffset.Name = "customLabelAdaptionHeaderOffset";

@@ -153,7 +153,7 @@ namespace VALLAREX.GaldeRel
         /// then SettingsHaveChanged, then ShowEOLCols reads the fields back to the boxes. Reversing
         /// the first two steps would persist the old column choice.
         /// </summary>
-        private void EOLColsHAveChanged()
+        private void EOLColsHaveChanged()
         {
             if (customCheckBoxTransEOLBit.Checked) { EOLShowBit = true; } else { EOLShowBit = false; }
             if (customCheckBoxTransEOLBitStart.Checked) { EOLShowBitStart = true; } else { EOLShowBitStart = false; }
@@ -195,57 +195,57 @@ namespace VALLAREX.GaldeRel
 
         /// <summary>
         /// These handlers use Click rather than CheckedChanged. ShowEOLCols sets Checked itself, so
-        /// with CheckedChanged it would start EOLColsHAveChanged again while that method is still
+        /// with CheckedChanged it would start EOLColsHaveChanged again while that method is still
         /// running.
         /// </summary>
         private void customCheckBoxTransEOLByte_Click(object sender, EventArgs e)
         {
-            EOLColsHAveChanged();
+            EOLColsHaveChanged();
         }
 
         private void customCheckBoxTransEOLByteStart_Click(object sender, EventArgs e)
         {
-            EOLColsHAveChanged();
+            EOLColsHaveChanged();
         }
 
         private void customCheckBoxTransEOLByteLength_Click(object sender, EventArgs e)
         {
-            EOLColsHAveChanged();
+            EOLColsHaveChanged();
         }
 
         private void customCheckBoxTransEOLBit_Click(object sender, EventArgs e)
         {
-            EOLColsHAveChanged();
+            EOLColsHaveChanged();
         }
 
         private void customCheckBoxTransEOLBitStart_Click(object sender, EventArgs e)
         {
-            EOLColsHAveChanged();
+            EOLColsHaveChanged();
         }
 
         private void customCheckBoxTransEOLBitLength_Click(object sender, EventArgs e)
         {
-            EOLColsHAveChanged();
+            EOLColsHaveChanged();
         }
 
         private void customCheckBoxTransEOLParaChanged_Click(object sender, EventArgs e)
         {
-            EOLColsHAveChanged();
+            EOLColsHaveChanged();
         }
 
         private void customCheckBoxTransEOLReadOnly_Click(object sender, EventArgs e)
         {
-            EOLColsHAveChanged();
+            EOLColsHaveChanged();
         }
 
         private void customCheckBoxTransEOLState_Click(object sender, EventArgs e)
         {
-            EOLColsHAveChanged();
+            EOLColsHaveChanged();
         }
 
         private void customCheckBoxTransEOLHexValue_Click(object sender, EventArgs e)
         {
-            EOLColsHAveChanged();
+            EOLColsHaveChanged();
         }
 
 
@@ -297,32 +297,32 @@ namespace VALLAREX.GaldeRel
 
         }
 
-        private void numericUpDownPA_Y_ValueChanged_1(object sender, EventArgs e)
+        private void numericUpDownPA_Y_ValueChanged(object sender, EventArgs e)
         {
             AdaLimitsHaveChanged();
         }
 
-        private void numericUpDownPA_R_ValueChanged_1(object sender, EventArgs e)
+        private void numericUpDownPA_R_ValueChanged(object sender, EventArgs e)
         {
             AdaLimitsHaveChanged();
         }
 
-        private void numericUpDownPR_Y_ValueChanged_1(object sender, EventArgs e)
+        private void numericUpDownPR_Y_ValueChanged(object sender, EventArgs e)
         {
             AdaLimitsHaveChanged();
         }
 
-        private void numericUpDownPR_R_ValueChanged_1(object sender, EventArgs e)
+        private void numericUpDownPR_R_ValueChanged(object sender, EventArgs e)
         {
             AdaLimitsHaveChanged();
         }
 
-        private void numericUpDownBR_Y_ValueChanged_1(object sender, EventArgs e)
+        private void numericUpDownBR_Y_ValueChanged(object sender, EventArgs e)
         {
             AdaLimitsHaveChanged();
         }
 
-        private void numericUpDownBR_R_ValueChanged_1(object sender, EventArgs e)
+        private void numericUpDownBR_R_ValueChanged(object sender, EventArgs e)
         {
             AdaLimitsHaveChanged();
         }
