@@ -66,6 +66,6 @@ namespace VALLAREX.GaldeRel
         private string ToolTipPercentSum, ToolTipPlaySounds, ToolTipRBbase, ToolTipRBsi, ToolTipRBus, ToolTipRechte;
         private string ToolTipReport, ToolTipReportAL, ToolTipReportBD, ToolTipResetSettings, ToolTipSaxUpload, ToolTipSaxUploadLID;
         private string ToolTipSprache, ToolTipSpracheDE, ToolTipSpracheEN, ToolTipSpracheES, ToolTipSpracheFR, ToolTipSpracheIT;
-        private string ToolTipSprachePL, ToolTipSpracheRU, ToolTipSpracheTR, ToolTipValueSum, ToolTiprSaxUploadBlockMask;
+        private string ToolTipSprachePL, ToolTipSpracheRU, ToolTipSpracheTR, ToolTipValueSum, ToolTipSaxUploadBlockMask;
     }
 }

@@ -271,7 +271,7 @@ namespace VALLAREX.GaldeRel {
             ToolTipFoldersTemp = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ToolTip_000059", "???");
             ToolTipSaxUpload = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ToolTip_000053", "???");
             ToolTipSaxUploadLID = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ToolTip_000054", "???");
-            ToolTiprSaxUploadBlockMask = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ToolTip_000055", "???");
+            ToolTipSaxUploadBlockMask = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ToolTip_000055", "???");
             ToolTipPlaySounds = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ToolTip_000062", "???");
             ToolTipOverrideECUFile = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ToolTip_000063", "???");
             ToolTipImport = xmlTextaccess.GetLanguageNode("SettingsGUIclass", "ToolTip_000056", "???");
